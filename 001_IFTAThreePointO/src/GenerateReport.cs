@@ -291,7 +291,7 @@ namespace IFTA_Three_Point_O
                     int i = 0;
                     while (i < dgv.RowCount)
                     {
-                        ret = ret + Convert.ToDouble(dgv["Ugallons", i].Value.ToString());
+                        ret = ret + Convert.ToDouble(dgv["UGallons", i].Value.ToString());
                         ++i;
                     }
                     return ret;

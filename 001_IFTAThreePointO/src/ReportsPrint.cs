@@ -67,6 +67,9 @@ namespace IFTA_Three_Point_O
         public ReportsPrint()
         {
             InitializeComponent();
+            // Under Mono a grid rebuilds its columns when its handle is made, so the handle is made
+            // before the data is bound and the column setup in dTables is kept.
+            IntPtr hnd = DgvM.Handle;
             RPQcombo.Text = qdc.DtaxQ();
             RPYcombo.Text = qdc.DtaxY();
             dTables();
@@ -1197,7 +1200,7 @@ namespace IFTA_Three_Point_O
             this.DgvM.RowTemplate.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.DgvM.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.Gray;
             this.DgvM.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.White;
-            this.DgvM.RowTemplate.Height = 18;
+            this.DgvM.RowTemplate.Height = 22;
             this.DgvM.RowTemplate.ReadOnly = true;
             this.DgvM.ScrollBars = ScrollBars.Vertical;
             this.DgvM.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -1276,6 +1279,7 @@ namespace IFTA_Three_Point_O
             this.dgvTEST.Location = new Point(257, 117);
             this.dgvTEST.Name = "dgvTEST";
             this.dgvTEST.Size = new Size(1, 1);
+            this.dgvTEST.Visible = false;
             this.dgvTEST.TabIndex = 342;
             // 
             // button3

@@ -165,7 +165,6 @@ namespace IFTA_Three_Point_O
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.Dgv.DefaultCellStyle = dataGridViewCellStyle2;
-            this.Dgv.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.Dgv.Location = new System.Drawing.Point(5, 57);
             this.Dgv.Name = "Dgv";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -177,7 +176,7 @@ namespace IFTA_Three_Point_O
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.Dgv.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
             this.Dgv.RowHeadersWidth = 12;
-            this.Dgv.RowTemplate.Height = 24;
+            this.Dgv.RowTemplate.Height = 30;
             this.Dgv.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.Dgv.Size = new System.Drawing.Size(665, 267);
             this.Dgv.TabIndex = 65;

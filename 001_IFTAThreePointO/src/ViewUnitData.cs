@@ -47,6 +47,9 @@ namespace IFTA_Three_Point_O
         public ViewUnitData(string UID , string UNum)
         {
             InitializeComponent();
+            // Under Mono a grid rebuilds its columns when its handle is made, so the handle is made
+            // before the data is bound and the column setup below is kept.
+            IntPtr hnd = Dgv.Handle;
             LBLMilesKilos.Text = BasSett.Default.KilMil;
             LBLGallonsLiters.Text = BasSett.Default.LitGal;
             LBLAverageMilKil.Text = BasSett.Default.Avera;

@@ -51,7 +51,7 @@ namespace Updater
                 Application.DoEvents();
                 Thread.Sleep(100);
                 WebClient Clientic = new WebClient();
-                Clientic.DownloadFile(new Uri(String.Format("https://api-content.dropbox.com/1/files/auto{0}?access_token={1}", "/IFTATO.ehe", tok)), Application.StartupPath + @"\IFTATO.ehe");
+                Clientic.DownloadFile(new Uri(String.Format(System.Configuration.ConfigurationManager.AppSettings["UpdateAddress"], "/IFTATO.ehe", tok)), Application.StartupPath + @"\IFTATO.ehe");
                 Clientic.Dispose();
 
                 File.Copy(Application.StartupPath + @"\IFTA Three Point O.exe", Application.StartupPath + @"\BakIFTA.exe", true);
