@@ -503,12 +503,13 @@ namespace IFTA_Three_Point_O
                 RPListTwo.Items.Add(RPListOne.SelectedItems[i]);
             }
 
-            // The count is captured first because each Remove shrinks SelectedItems, and index 0
-            // is always the next selected item.
-            int countselected = RPListOne.SelectedItems.Count;
-            for (int i = 0; i < countselected; i++)
+            // The selected items are copied first: under Mono, removing one item drops the other
+            // selections, so SelectedItems can't be read between removals.
+            object[] chosen = new object[RPListOne.SelectedItems.Count];
+            RPListOne.SelectedItems.CopyTo(chosen, 0);
+            foreach (object unit in chosen)
             {
-                RPListOne.Items.Remove(RPListOne.SelectedItems[0]);
+                RPListOne.Items.Remove(unit);
             }
         }
 
@@ -519,11 +520,12 @@ namespace IFTA_Three_Point_O
                 RPListOne.Items.Add(RPListTwo.SelectedItems[i]);
             }
 
-            // Same pattern as adding: count first, then always remove index 0.
-            int countselected = RPListTwo.SelectedItems.Count;
-            for (int i = 0; i < countselected; i++)
+            // Same pattern as adding: copy the selected items first, then remove each.
+            object[] chosen = new object[RPListTwo.SelectedItems.Count];
+            RPListTwo.SelectedItems.CopyTo(chosen, 0);
+            foreach (object unit in chosen)
             {
-                RPListTwo.Items.Remove(RPListTwo.SelectedItems[0]);
+                RPListTwo.Items.Remove(unit);
             }
         }
 

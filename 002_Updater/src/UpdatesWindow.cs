@@ -117,7 +117,7 @@ namespace Updater
         {
             if (LBLAtemp.Text.Trim() != "")
             {
-                Process.Start(Application.StartupPath + @"\IFTA Three Point O.exe"); Close();
+                Process.Start(Path.Combine(Application.StartupPath, "IFTA Three Point O.exe")); Close();
             }
             else
             {
@@ -128,7 +128,7 @@ namespace Updater
         private void TMRClose_Tick(object sender, EventArgs e)
         {            
             TMRClose.Stop();
-            Process.Start(Application.StartupPath + @"\IFTA Three Point O.exe");          
+            Process.Start(Path.Combine(Application.StartupPath, "IFTA Three Point O.exe"));          
             Close();
         }
 
