@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using IFTA_Three_Point_O;
 using Xunit;
@@ -36,5 +38,28 @@ public class CompanyDetailsTests : ProgramTest
         Dialogs(() => Get<RadioButton>(company, "RBUSA").Checked = true, DialogResult.Yes);
         Dialogs(() => Get<Button>(company, "button1").PerformClick(), DialogResult.OK);
         Assert.Equal("Maple Haul|CA-9|ON|USA Carrier|USD|MPG|Miles|Gallons", Saved());
+    }
+
+    [Fact]
+    public void TickingTheHelpBoxKeepsTheCompanyValuesAndSavingTheCompanyKeepsHelpOff()
+    {
+        // Mono keeps the saved settings of this test run in a folder named after the test assembly;
+        // removing it starts as a new install does.
+        foreach (string saved in Directory.GetDirectories(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IFTATests*", SearchOption.AllDirectories))
+        {
+            Directory.Delete(saved, true);
+        }
+        BasSett.Default.Reload();
+        BasSett.Default.HelpT = true;
+        INFOBox help = Shown(new INFOBox());
+        Get<CheckBox>(help, "checkBox1").Checked = true;
+        Get<Button>(help, "button1").PerformClick();
+        BasSett.Default.Reload();
+        Assert.Equal("Demo Version Miles", BasSett.Default.CNam + " " + BasSett.Default.KilMil);
+
+        CompanyDetails company = Shown(new CompanyDetails());
+        Dialogs(() => Get<Button>(company, "button1").PerformClick(), DialogResult.OK);
+        BasSett.Default.Reload();
+        Assert.False(BasSett.Default.HelpT);
     }
 }

@@ -23,13 +23,16 @@ public class MainWindowTests : ProgramTest
 
         units.SelectedIndex = 1;
         List<string> opened = new List<string>();
+        List<Form> windows = new List<Form>();
         Dialogs(() => Get<Button>(main, "BTUnitData").PerformClick(), f =>
         {
+            windows.Add(f);
             opened.Add(Get<TextBox>(f, "TBUnitN").Text + " " + Get<string>(f, "UnitID") + " " + Get<DataGridView>(f, "Dgv").RowCount);
             return DialogResult.Cancel;
         });
-        Dialogs(() => Get<Button>(main, "BTReports").PerformClick(), f => { opened.Add(f.GetType().Name); return DialogResult.Cancel; });
-        Dialogs(() => Get<Button>(main, "BTCompany").PerformClick(), f => { opened.Add(f.GetType().Name); return DialogResult.Cancel; });
+        Dialogs(() => Get<Button>(main, "BTReports").PerformClick(), f => { windows.Add(f); opened.Add(f.GetType().Name); return DialogResult.Cancel; });
+        Dialogs(() => Get<Button>(main, "BTCompany").PerformClick(), f => { windows.Add(f); opened.Add(f.GetType().Name); return DialogResult.Cancel; });
         Assert.Equal(new[] { "T-2 1 1", "ReportsPrint", "CompanyDetails" }, opened);
+        Assert.All(windows, f => Assert.True(f.IsDisposed));
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -59,5 +60,12 @@ public class UpdaterTests : ProgramTest
         Assert.Equal("Error occured while downloading updates...", Get<Label>(updater, "LBLstatus").Text);
         Assert.Equal("old build", File.ReadAllText(MainExe));
         Assert.False(File.Exists(Path.Combine(Startup, "curentstate.vsn")));
+    }
+
+    [Fact]
+    public void AVersionThatIsNotANumberShowsErrorAndEndsTheUpdater()
+    {
+        List<string> said = Dialogs(() => typeof(UpdatesWindow).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "abc" } }), DialogResult.OK);
+        Assert.Equal(new[] { ": ERROR" }, said);
     }
 }

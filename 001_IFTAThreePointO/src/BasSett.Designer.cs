@@ -8,12 +8,17 @@ namespace IFTA_Three_Point_O {
         private static BasSett defaultInstance = ((BasSett)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new BasSett())));
         
         public BasSett() {
+            this.SettingsSaving += this.SettingsSavingEventHandler;
         }
         
         private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {
         }
         
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            // Mono writes a setting that was neither read nor assigned in this run as an empty value.
+            foreach (global::System.Configuration.SettingsProperty setting in this.Properties) {
+                this[setting.Name] = this[setting.Name];
+            }
         }
         
         public static BasSett Default {

@@ -31,18 +31,21 @@ namespace IFTA_Three_Point_O
             }
             ViewUnitData A = new ViewUnitData(LBUnits.SelectedValue.ToString(), LBUnits.Text);
             A.ShowDialog();
+            A.Dispose();
         }
 
         private void BTReports_Click(object sender, EventArgs e)
         {
             ReportsPrint A = new ReportsPrint();
             A.ShowDialog();
+            A.Dispose();
         }
 
         private void BTCompany_Click(object sender, EventArgs e)
         {
             CompanyDetails A = new CompanyDetails();
             A.ShowDialog();
+            A.Dispose();
         }
 
         /// <summary>

@@ -13,7 +13,11 @@ namespace Updater
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new UpdatesWindow(args[0]));
+            UpdatesWindow window = new UpdatesWindow(args[0]);
+            if (!window.IsDisposed)
+            {
+                Application.Run(window);
+            }
         }
     }
 }
