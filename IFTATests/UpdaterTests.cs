@@ -56,7 +56,7 @@ public class UpdaterTests : ProgramTest
     [Fact]
     public void AFailedDownloadReportsTheErrorKeepsTheOldExeAndRetries()
     {
-        UpdatesWindow updater = Run(u => Get<Label>(u, "LBLAtemp").Text == "Attempt: 2");
+        UpdatesWindow updater = Run(u => Get<Label>(u, "LBLAtemp").Text == "Attempt: 3");
         Assert.Equal("Error occured while downloading updates...", Get<Label>(updater, "LBLstatus").Text);
         Assert.Equal("old build", File.ReadAllText(MainExe));
         Assert.False(File.Exists(Path.Combine(Startup, "curentstate.vsn")));
@@ -67,5 +67,9 @@ public class UpdaterTests : ProgramTest
     {
         List<string> said = Dialogs(() => typeof(UpdatesWindow).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "abc" } }), DialogResult.OK);
         Assert.Equal(new[] { ": ERROR" }, said);
+
+        UpdatesWindow updater = null;
+        Dialogs(() => updater = new UpdatesWindow("3a"), DialogResult.OK);
+        Assert.False(Get<Timer>(updater, "DldTmr").Enabled);
     }
 }

@@ -27,6 +27,7 @@ namespace Updater
             {
                 MessageBox.Show("ERROR");
                 Close();
+                return;
             }
             vrsn = vrs;
             //Kill All Run Proc
@@ -50,9 +51,10 @@ namespace Updater
                 LBLstatus.Text = "Downloading Update";
                 Application.DoEvents();
                 Thread.Sleep(100);
-                WebClient Clientic = new WebClient();
-                Clientic.DownloadFile(new Uri(String.Format(System.Configuration.ConfigurationManager.AppSettings["UpdateAddress"], "/IFTATO.ehe", tok)), Application.StartupPath + @"\IFTATO.ehe");
-                Clientic.Dispose();
+                using (WebClient Clientic = new WebClient())
+                {
+                    Clientic.DownloadFile(new Uri(String.Format(System.Configuration.ConfigurationManager.AppSettings["UpdateAddress"], "/IFTATO.ehe", tok)), Application.StartupPath + @"\IFTATO.ehe");
+                }
 
                 File.Copy(Application.StartupPath + @"\IFTA Three Point O.exe", Application.StartupPath + @"\BakIFTA.exe", true);
                 Thread.Sleep(1000);
@@ -86,11 +88,15 @@ namespace Updater
                 }
                 if (po < 4)
                 {
-                    LBLAtemp.Text = "Attempt: " + po.ToString();
+                    // po counts the attempt that just failed; the label names the retry.
+                    LBLAtemp.Text = "Attempt: " + (po + 1).ToString();
                     DldTmr.Start();
                 }
+                else
+                {
+                    TMRClose.Start();
+                }
                     BTok.Enabled = true;
-                TMRClose.Start();
             }
         }
 
