@@ -34,7 +34,8 @@ public class ReportsTests : ProgramTest
     static List<string> Generate(ReportsPrint reports, int rows)
     {
         List<string> said = Dialogs(() => Get<Button>(reports, "RPShowReport").PerformClick(), DialogResult.OK);
-        Until(() => Get<DataTable>(reports, "DTMain").Rows.Count == rows);
+        Until(() => !Get<Timer>(reports, "timer1").Enabled);
+        Assert.Equal(rows, Get<DataTable>(reports, "DTMain").Rows.Count);
         return said;
     }
 
@@ -59,6 +60,7 @@ public class ReportsTests : ProgramTest
         Assert.False(Get<Button>(reports, "BtnPrint").Enabled);
 
         reports = Open();
+        Generate(reports, 1);
         Generate(reports, 1);
         Assert.Equal(new[] { "Combined 2Q2025 4035 700 5.76 MPG $3.18" }, Summary(reports));
         Assert.False(Get<ComboBox>(reports, "RPQcombo").Enabled);
@@ -85,11 +87,12 @@ public class ReportsTests : ProgramTest
     [Fact]
     public void FullReportViewAndClear()
     {
+        Unit("T-3");
         ReportsPrint reports = Open();
         Get<RadioButton>(reports, "RPFullReport").Checked = true;
-        Generate(reports, 3);
+        Generate(reports, 4);
         Assert.Equal(new[] { "Combined 2Q2025 4035 700 5.76 MPG $3.18", "T-1 2Q2025 2035 400 5.08 MPG $21.81",
-            "T-2 2Q2025 2000 300 6.67 MPG $0.00" }, Summary(reports));
+            "T-2 2Q2025 2000 300 6.67 MPG $0.00", "T-3 2Q2025 0 0 0 MPG $0.00" }, Summary(reports));
 
         DataGridView summary = Get<DataGridView>(reports, "DgvM");
         summary.CurrentCell = summary[1, 1];
@@ -137,6 +140,7 @@ public class ReportsTests : ProgramTest
 
         from.SetSelected(1, true);
         Get<Button>(reports, "RPAddButtn").PerformClick();
+        Unit("a-3");
         Generate(reports, 1);
         Assert.Equal(new[] { "T-2 2Q2025 2000 300 6.67 MPG $0.00" }, Summary(reports));
     }
@@ -161,6 +165,7 @@ public class ReportsTests : ProgramTest
         Assert.Equal(189, print.dtb.Rows.Count);
         Assert.Equal("OH", print.dtb.Rows[63 + 34][1]);
         Assert.Equal("Unit: \"T-2\"", print.dtt.Rows[2][0]);
+        Assert.Equal(3, Pages(print, "ThePrintDocument_PrintPage"));
         Assert.Equal(3, Pages(print, "ThePrintDocument_PrintPage"));
     }
 }

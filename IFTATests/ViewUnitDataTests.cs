@@ -52,24 +52,33 @@ public class ViewUnitDataTests : ProgramTest
         Get<Button>(view, "BTShow").PerformClick();
         Assert.Equal("WI", Get<DataGridView>(view, "Dgv")["UState", 0].Value);
         Assert.Equal("400 50 8.00", Text(view, "TBDispMiles") + " " + Text(view, "TBDispGallons") + " " + Text(view, "TBDispMPG"));
+
+        Get<DateTimePicker>(view, "TBDateFrom").Value = Today.AddMonths(-3);
+        Get<DateTimePicker>(view, "TBDateTo").Value = Today;
+        Get<Button>(view, "BTShow").PerformClick();
+        Assert.Equal("620 100 6.20", Text(view, "TBDispMiles") + " " + Text(view, "TBDispGallons") + " " + Text(view, "TBDispMPG"));
     }
 
     [Fact]
     public void SaveChangesStoresCleanedRoundedFiguresAndRejectsUnreadableText()
     {
+        Entry(1, Today, "OH", "40", "4");
         ViewUnitData view = Shown(new ViewUnitData("1", "T-1"));
         DataGridView grid = Get<DataGridView>(view, "Dgv");
         Edit(grid, "UMiles", 0, "1,234.6 mi");
         Edit(grid, "UGallons", 0, "12.46gal");
         Assert.Equal(new[] { "Update Changes : You will not be able to undo changes. Continue?" },
             Dialogs(() => Get<Button>(view, "BTNUpdate").PerformClick(), DialogResult.Yes));
-        Assert.Equal("1235 12.5", Scalar("SELECT UMiles || ' ' || UGallons FROM Udata WHERE UState = 'OH'"));
-        Assert.Equal("1435", Text(view, "TBCurrMiles"));
+        Assert.Equal("1235 12.5,40 4.0", Scalar("SELECT group_concat(UMiles || ' ' || UGallons) FROM Udata WHERE UState = 'OH'"));
+        Assert.Equal("1475", Text(view, "TBCurrMiles"));
 
         Edit(grid, "UMiles", 1, "1.2.3");
         Assert.Equal("ERROR!: Make sure you have correct data for each cell being edited.",
             Dialogs(() => Get<Button>(view, "BTNUpdate").PerformClick(), DialogResult.Yes)[1]);
         Assert.Equal("200", Scalar("SELECT UMiles FROM Udata WHERE UState = 'IN'"));
+
+        Get<RadioButton>(view, "RBStates").Checked = true;
+        Assert.Single(Dialogs(() => Get<Button>(view, "BTNUpdate").PerformClick(), DialogResult.Yes));
     }
 
     [Fact]

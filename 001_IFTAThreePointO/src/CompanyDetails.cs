@@ -84,6 +84,7 @@ namespace IFTA_Three_Point_O
             SystemSounds.Exclamation.Play();
             CompanyDetailsSAVEDFormBox box = new CompanyDetailsSAVEDFormBox();
             box.ShowDialog();
+            box.Dispose();
             this.Close();
         }
 

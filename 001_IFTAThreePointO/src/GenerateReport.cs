@@ -107,7 +107,7 @@ namespace IFTA_Three_Point_O
             public double Tdue = 0.00;
             /// <summary>
             /// Miles per gallon rounded to two decimals; every jurisdiction's taxable gallons are
-            /// its miles divided by this.
+            /// its miles divided by this, and none when it is 0.
             /// </summary>
             double Aver = 0.00;
 
@@ -148,11 +148,9 @@ namespace IFTA_Three_Point_O
                 if (Unit != "Combined")
                 {
                     gun.UnitTable.DefaultView.Sort = "ID";
-                    // Find gives a position in the ID-sorted view, and it is used as an index into
-                    // UnitTable.Rows, so it names the right row only while the table's own order
-                    // matches that sort.
+                    // Find gives a position in the ID-sorted view, so the row is read from that view.
                     int row = gun.UnitTable.DefaultView.Find(Unit);
-                    this.unID = gun.UnitTable.Rows[row]["Unum"].ToString();
+                    this.unID = gun.UnitTable.DefaultView[row]["Unum"].ToString();
                 }
                 else
                 {
@@ -500,10 +498,12 @@ namespace IFTA_Three_Point_O
                 }
 
                 // Formatted to two decimals and parsed back, so Aver is rounded: 12345 miles over
-                // 2000 gallons gives 6.17.
-                string temq = (AverM / AverG).ToString("0.00");
+                // 2000 gallons gives 6.17. With no gallons there is no average and Aver is 0.
+                string temq = (AverG == 0 ? 0 : AverM / AverG).ToString("0.00");
 
                 Aver = Convert.ToDouble(temq);
+                // An average of 0 makes no gallons taxable, as dividing by an infinite one does.
+                double AverDiv = Aver == 0 ? double.PositiveInfinity : Aver;
 
                 int y = 10;
 
@@ -538,7 +538,7 @@ namespace IFTA_Three_Point_O
 
                         // Example: 1235 miles at Aver 6.17 is 200.16, rounded to 200 gallons; at a
                         // 0.10 rate the row shows $20.00.
-                        double NTaxGals = AMiles / Aver;
+                        double NTaxGals = AMiles / AverDiv;
                         string NetTGals = NTaxGals.ToString("0");
                         NTaxGals = Convert.ToDouble(NetTGals);
 
@@ -552,7 +552,7 @@ namespace IFTA_Three_Point_O
                         DR["State"] = Tstate[y];
                         DR["TotalM"] = "-";
                         DR["TaxMiles"] = "-";
-                        DR["TaxGals"] = (AMiles / Aver).ToString("0");
+                        DR["TaxGals"] = (AMiles / AverDiv).ToString("0");
                         DR["TaxPaidGals"] = "-";
                         DR["NetTaxGals"] = "-";
                         DR["TaxRate"] = RAte.ToString("$0.0000");
@@ -597,7 +597,7 @@ namespace IFTA_Three_Point_O
                         string ter2 = AGallons.ToString("0");
                         AGallons = Convert.ToDouble(ter2);
 
-                        double NTaxGals = AMiles / Aver;
+                        double NTaxGals = AMiles / AverDiv;
                         string NetTGals = NTaxGals.ToString("0");
                         NTaxGals = Convert.ToDouble(NetTGals);
 
@@ -614,9 +614,9 @@ namespace IFTA_Three_Point_O
                         DR["State"] = Tstate[y];
                         DR["TotalM"] = AMiles.ToString("0");
                         DR["TaxMiles"] = AMiles.ToString("0");
-                        DR["TaxGals"] = (AMiles / Aver).ToString("0");
+                        DR["TaxGals"] = (AMiles / AverDiv).ToString("0");
                         DR["TaxPaidGals"] = AGallons.ToString("0");
-                        DR["NetTaxGals"] = ((AMiles / Aver) - AGallons).ToString("0");
+                        DR["NetTaxGals"] = ((AMiles / AverDiv) - AGallons).ToString("0");
                         DR["TaxRate"] = RAte.ToString("$0.0000");
                         DR["TaxCreditDue"] = (NTaxDue * RAte).ToString("$0.000");
                         DR["TotalDue"] = (NTaxDue * RAte).ToString("$0.00");
@@ -659,7 +659,7 @@ namespace IFTA_Three_Point_O
                     string ter2 = AGallons.ToString("0");
                     AGallons = Convert.ToDouble(ter2);
 
-                    double NTaxGals = AMiles / Aver;
+                    double NTaxGals = AMiles / AverDiv;
                     string NetTGals = NTaxGals.ToString("0");
                     NTaxGals = Convert.ToDouble(NetTGals);
 
@@ -673,9 +673,9 @@ namespace IFTA_Three_Point_O
                     DR["State"] = Tstate[y];
                     DR["TotalM"] = AMiles.ToString("0");
                     DR["TaxMiles"] = AMiles.ToString("0");
-                    DR["TaxGals"] = (AMiles / Aver).ToString("0");
+                    DR["TaxGals"] = (AMiles / AverDiv).ToString("0");
                     DR["TaxPaidGals"] = AGallons.ToString("0");
-                    DR["NetTaxGals"] = ((AMiles / Aver) - AGallons).ToString("0");
+                    DR["NetTaxGals"] = ((AMiles / AverDiv) - AGallons).ToString("0");
                     DR["TaxRate"] = RAte.ToString("$0.0000");
                     DR["TaxCreditDue"] = (NTaxDue * RAte).ToString("$0.000");
                     DR["TotalDue"] = (NTaxDue * RAte).ToString("$0.00");

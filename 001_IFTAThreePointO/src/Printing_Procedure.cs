@@ -38,6 +38,11 @@ namespace IFTA_Three_Point_O
                 }
                 catch (Exception)
                 {
+                    // A page that failed leaves the paging state part way; the next print starts
+                    // from the first unit again.
+                    i = 0;
+                    iii = 63;
+                    i1 = 0;
                     MessageBox.Show("Check you printer setting and try again.   ", "Printing Error!  ",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -194,7 +199,10 @@ namespace IFTA_Three_Point_O
                 // first unit.
                 i = 0;
                 iii = 63;
+                i1 = 0;
             }
+            fRepors.Dispose();
+            ftfs.Dispose();
         }
 
 
@@ -312,6 +320,8 @@ namespace IFTA_Three_Point_O
             e.Graphics.DrawString(Headr[7].ToString(), ftfs, Brushes.Black, new RectangleF(45, Scv, 80, hgt), sfr);
             e.Graphics.DrawString(Headr[8].ToString(), ftfs, Brushes.Black, new RectangleF(340, Scv, 80, hgt), sfr);
             e.Graphics.DrawString(Headr[9].ToString(), ftfs, Brushes.Black, new RectangleF(705, Scv, 80, hgt), sfr);
+            fRepors.Dispose();
+            ftfs.Dispose();
           
 
         }

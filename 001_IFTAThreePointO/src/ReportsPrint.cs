@@ -173,7 +173,7 @@ namespace IFTA_Three_Point_O
                 // Find needs the Sort set just above. It returns -1 when the ID is not present.
                 int findrow = (gu.UnitTable.DefaultView.Find(TBHidRp.Text));
 
-                unumber = gu.UnitTable.Rows[findrow]["Unum"].ToString();
+                unumber = gu.UnitTable.DefaultView[findrow]["Unum"].ToString();
             }
             else
                 unumber = "All " + TBHidRp.Text;
@@ -203,6 +203,7 @@ namespace IFTA_Three_Point_O
             rv.LBLMG.Location = new Point(479 + rv.LBLTmg.Width, 587);
 
             rv.ShowDialog();
+            rv.Dispose();
         }
         #endregion
 
@@ -269,6 +270,8 @@ namespace IFTA_Three_Point_O
             try
             {
                 GenRep = new GenerateReport();
+                // The new detail table starts empty, so the summary rows of earlier reports go too.
+                DTMain.Clear();
 
                 // The quarter key is built as digit + "Q" + year. For example, "Third" and "2016"
                 // give "3Q2016". A failure here is reported as missing tax rates, and generation
@@ -359,7 +362,7 @@ namespace IFTA_Three_Point_O
 
                     // If a listed number is not found, Find returns -1.
                     int findrow = (gu.UnitTableU.DefaultView.Find(RPListTwo.Items[i].ToString()));
-                    rornot = gu.UnitTableU.Rows[findrow]["ID"].ToString();
+                    rornot = gu.UnitTableU.DefaultView[findrow]["ID"].ToString();
 
                     GenRep.proCall(rornot, qchan(RPQcombo.Text) + "Q" + RPYcombo.Text, BasSett.Default.CurrenCyT,RPListTwo.Items.Count);
                     lin();
@@ -579,7 +582,7 @@ namespace IFTA_Three_Point_O
                         gu.UnitTable.DefaultView.Sort = "ID";
                         int findrow = (gu.UnitTable.DefaultView.Find(DgvM[0, i].Value.ToString()));
 
-                        unumber = gu.UnitTable.Rows[findrow]["Unum"].ToString();
+                        unumber = gu.UnitTable.DefaultView[findrow]["Unum"].ToString();
                     }
                     else
                         unumber = "All " + DgvM[0, i].Value.ToString();

@@ -219,7 +219,7 @@ namespace IFTA_Three_Point_O
             this.TBDateFrom.Enabled = false;
             this.TBDateFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.TBDateFrom.Location = new System.Drawing.Point(240, 17);
-            this.TBDateFrom.MaxDate = new System.DateTime(2020, 1, 1, 0, 0, 0, 0);
+            this.TBDateFrom.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.TBDateFrom.MinDate = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.TBDateFrom.Name = "TBDateFrom";
             this.TBDateFrom.Size = new System.Drawing.Size(80, 20);
@@ -297,7 +297,7 @@ namespace IFTA_Three_Point_O
             this.TBDateTo.Enabled = false;
             this.TBDateTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.TBDateTo.Location = new System.Drawing.Point(355, 16);
-            this.TBDateTo.MaxDate = new System.DateTime(2020, 1, 1, 0, 0, 0, 0);
+            this.TBDateTo.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.TBDateTo.MinDate = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.TBDateTo.Name = "TBDateTo";
             this.TBDateTo.Size = new System.Drawing.Size(80, 20);

@@ -96,6 +96,7 @@ namespace IFTA_Three_Point_O
             TMRhlp.Stop();
             INFOBox A = new INFOBox();
             A.ShowDialog();
+            A.Dispose();
         }
         private void BTClose_Click(object sender, EventArgs e)
         {
@@ -469,10 +470,9 @@ namespace IFTA_Three_Point_O
 
                 Comman = new OleDbCommand("SELECT * FROM Udata WHERE Uid=@Uidi AND UDate BETWEEN @UDateStart AND @UDateEnd", Connect);
                 Comman.Parameters.AddWithValue("@Uidi", UnitID);
-                // The picker text is in the custom "MM/dd/yyyy" format and is parsed back into a
-                // date for the query.
-                Comman.Parameters.AddWithValue("@UDateStart", Convert.ToDateTime(TBDateFrom.Text));
-                Comman.Parameters.AddWithValue("@UDateEnd", Convert.ToDateTime(TBDateTo.Text));
+                // The pickers' dates, without their time of day, bound the query.
+                Comman.Parameters.AddWithValue("@UDateStart", TBDateFrom.Value.Date);
+                Comman.Parameters.AddWithValue("@UDateEnd", TBDateTo.Value.Date);
                 DatAdapt.SelectCommand = Comman;
                 DatAdapt.Fill(DtTable);
 
@@ -510,8 +510,11 @@ namespace IFTA_Three_Point_O
         private void BTNUpdate_Click(object sender, EventArgs e)
         {
             // Selecting the current row ends any edit in progress, so the typed value reaches the
-            // bound table before it is read.
-            Dgv.CurrentRow.Selected = true;
+            // bound table before it is read. An empty grid has no current row.
+            if (Dgv.CurrentRow != null)
+            {
+                Dgv.CurrentRow.Selected = true;
+            }
             if (MessageBox.Show("You will not be able to undo changes. Continue?", "Update Changes ", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 for (int i = 0; i < DtTable.Rows.Count; i++)
@@ -551,15 +554,16 @@ namespace IFTA_Three_Point_O
                     OleDbCommand Com;
                     Com = new OleDbCommand();
                     Com.Connection = Connect;
-                    // Rows are matched by unit, state and date, not by ID. Every stored row
-                    // sharing those three values receives the same miles and gallons.
-                    Com.CommandText = "UPDATE Udata SET UMiles=@Umil, UGallons=@Ugal WHERE Uid=@Uidi AND UState=@Ustate AND Udate=@Udate ";
+                    // Rows are matched by ID as well as unit, state and date, so two entries sharing
+                    // those three values keep their own miles and gallons.
+                    Com.CommandText = "UPDATE Udata SET UMiles=@Umil, UGallons=@Ugal WHERE Uid=@Uidi AND UState=@Ustate AND Udate=@Udate AND ID=@Idi ";
                     Com.CommandType = CommandType.Text;
                     Com.Parameters.AddWithValue("@Umil", uM.ToString("0"));
                     Com.Parameters.AddWithValue("@Ugal", uG.ToString("0.0"));
                     Com.Parameters.AddWithValue("@Uidi", UnitID);
                     Com.Parameters.AddWithValue("@Ustate", DtTable.Rows[i]["UState"].ToString());
                     Com.Parameters.AddWithValue("@Udate", DtTable.Rows[i]["UDate"]);
+                    Com.Parameters.AddWithValue("@Idi", DtTable.Rows[i]["ID"]);
 
                     // The connection is opened and closed around each single row update. Nothing
                     // groups the updates, so each row commits on its own.
@@ -672,6 +676,9 @@ namespace IFTA_Three_Point_O
                     {
                         height = 40;
                         e.HasMorePages = true;
+                        printFont8.Dispose();
+                        printFont10.Dispose();
+                        printFont10b.Dispose();
                         return;
                     }
 
@@ -751,7 +758,12 @@ namespace IFTA_Three_Point_O
                 iBdy = 0;
                 ipr = 0;
                 height = 120;
+                printFont9b.Dispose();
+                blackPen.Dispose();
             }
+            printFont8.Dispose();
+            printFont10.Dispose();
+            printFont10b.Dispose();
         }
 
         private void Dgv_MouseDown(object sender, MouseEventArgs e)
@@ -803,6 +815,7 @@ namespace IFTA_Three_Point_O
         {
             INFOBox A = new INFOBox();
             A.ShowDialog();
+            A.Dispose();
         }
 
         private void BTNUpdate_MouseDown(object sender, MouseEventArgs e)
