@@ -59,7 +59,7 @@ namespace IFTA_Three_Point_O
             this.button1.Image = IFTA_Three_Point_O.Properties.Resources._70x30SilverButton;
             this.button1.Location = new Point(83, 48);
             this.button1.Name = "button1";
-            this.button1.Size = new Size(0x4b, 0x21);
+            this.button1.Size = new Size(75, 33);
             this.button1.TabIndex = 1;
             this.button1.Text = "OK";
             this.button1.UseVisualStyleBackColor = true;
