@@ -439,7 +439,7 @@ namespace IFTA_Three_Point_O
                         }
                         SR.Close();
                     }
-                    catch (Exception Ex)
+                    catch (Exception)
                     {
                         // A read error or an index past rAtes' 61 slots ends loading; slots
                         // already filled are kept.
@@ -460,7 +460,7 @@ namespace IFTA_Three_Point_O
                         }
                         SR.Close();
                     }
-                    catch (Exception Ex)
+                    catch (Exception)
                     {
                         SR.Close();
                     }
@@ -575,7 +575,7 @@ namespace IFTA_Three_Point_O
                         {
                             RAte = Convert.ToDouble(rAtes[y]);
                         }
-                        catch (Exception Ex)
+                        catch (Exception)
                         {
                             RAte = 0.00;
                         }

@@ -67,7 +67,7 @@ namespace IFTA_Three_Point_O
         {
             
 
-            int M = Convert.ToInt32(DateTime.Today.Date.Month);
+            int M = DateTime.Today.Month;
             
             // Each quarter runs one month late: February to April is "First", so the return for a
             // quarter is due in the month after it ends.
@@ -108,14 +108,12 @@ namespace IFTA_Three_Point_O
         {
            
 
-            int year = Convert.ToInt32(DateTime.Today.Date.Year);
-            int M = Convert.ToInt32(DateTime.Today.Date.Month);
-            string Y;
+            int year = DateTime.Today.Year;
+            int M = DateTime.Today.Month;
             // January belongs to last year's return, e.g. January 2024 gives "2023".
             if (M < 2)
             {
-                Y = (year - 1).ToString();
-                return Y;
+                return (year - 1).ToString();
             }
             else
             {

@@ -563,7 +563,7 @@ namespace IFTA_Three_Point_O
                 dgvTEST.DataSource = GenRep.DTSlave;
                 // Clone copies only the schema, so dtb takes the detail columns with no rows and
                 // is then filled per report below.
-                prproc.dtb = GenRep.DTSlave.Clone() as DataTable;
+                prproc.dtb = GenRep.DTSlave.Clone();
 
                 string unumber;
                 for (int i = 0; i < DgvM.RowCount; i++)

@@ -183,9 +183,7 @@ namespace IFTA_Three_Point_O
             DtCurQtr = new DataTable();
             
             string qt = "";
-            DateTime dNow;
-            dNow = new DateTime();
-            dNow = DateTime.Now;
+            DateTime dNow = DateTime.Now;
 
             if (dNow.Month >= 1 && dNow.Month <= 3)
             {
@@ -236,9 +234,7 @@ namespace IFTA_Three_Point_O
             DtLastQtr = new DataTable();
 
             string qt = "";
-            DateTime dNow;
-            dNow = new DateTime();
-            dNow = DateTime.Now;
+            DateTime dNow = DateTime.Now;
 
             if (dNow.Month >= 1 && dNow.Month <= 3)
             {
@@ -551,8 +547,7 @@ namespace IFTA_Three_Point_O
                         
                     }
 
-                    OleDbCommand Com;
-                    Com = new OleDbCommand();
+                    OleDbCommand Com = new OleDbCommand();
                     Com.Connection = Connect;
                     // Rows are matched by ID as well as unit, state and date, so two entries sharing
                     // those three values keep their own miles and gallons.
