@@ -13,15 +13,13 @@ namespace Updater
     {
         string vrsn;
         string tok = "YOUR_DROPBOX_ACCESS_TOKEN";
-        StreamReader Fle0;
-        int _Y=0,po = 1;
+        int _Y=0,attempt = 1;
         public UpdatesWindow(string vrs)
         {
             InitializeComponent();
-            int a;
             try
             {
-                a = Convert.ToInt32(vrs.Trim());
+                Convert.ToInt32(vrs.Trim());
             }
             catch
             {
@@ -51,19 +49,19 @@ namespace Updater
                 LBLstatus.Text = "Downloading Update";
                 Application.DoEvents();
                 Thread.Sleep(100);
-                using (WebClient Clientic = new WebClient())
+                using (WebClient client = new WebClient())
                 {
-                    Clientic.DownloadFile(new Uri(String.Format(System.Configuration.ConfigurationManager.AppSettings["UpdateAddress"], "/IFTATO.ehe", tok)), Application.StartupPath + @"\IFTATO.ehe");
+                    client.DownloadFile(new Uri(String.Format(System.Configuration.ConfigurationManager.AppSettings["UpdateAddress"], "/IFTATO.ehe", tok)), Application.StartupPath + @"\IFTATO.ehe");
                 }
 
                 File.Copy(Application.StartupPath + @"\IFTA Three Point O.exe", Application.StartupPath + @"\BakIFTA.exe", true);
                 Thread.Sleep(1000);
                 File.Copy(Application.StartupPath + @"\IFTATO.ehe", Application.StartupPath + @"\IFTA Three Point O.exe", true);
                 
-                TextWriter finago = new StreamWriter(Application.StartupPath+@"\curentstate.vsn");
-                finago.Write(vrsn);
-                finago.Flush();
-                finago.Close();
+                TextWriter versionFile = new StreamWriter(Application.StartupPath+@"\curentstate.vsn");
+                versionFile.Write(vrsn);
+                versionFile.Flush();
+                versionFile.Close();
 
                 LBLstatus.Text = "Successfully Installed...";
                 LBLPwait.Text = "Please click Close";
@@ -86,10 +84,10 @@ namespace Updater
                     File.Delete(Application.StartupPath + @"\IFTA Three Point O.exe");
                     File.Copy(Application.StartupPath + @"\BakIFTA.exe", Application.StartupPath + @"\IFTA Three Point O.exe", true);
                 }
-                if (po < 4)
+                if (attempt < 4)
                 {
-                    // po counts the attempt that just failed; the label names the retry.
-                    LBLAtemp.Text = "Attempt: " + (po + 1).ToString();
+                    // attempt is the number of the download that just failed; the label names the retry.
+                    LBLAtemp.Text = "Attempt: " + (attempt + 1).ToString();
                     DldTmr.Start();
                 }
                 else
@@ -106,7 +104,7 @@ namespace Updater
             if (Regex.Replace(vrsn, "[^0-9 ]", "").Trim() != "")
             {
                 dld();
-                po++;
+                attempt++;
             }
             else
             {
