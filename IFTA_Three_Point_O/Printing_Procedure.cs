@@ -41,8 +41,8 @@ namespace IFTA_Three_Point_O
                     // A page that failed leaves the paging state part way; the next print starts
                     // from the first unit again.
                     i = 0;
-                    iii = 63;
-                    i1 = 0;
+                    blockEnd = 63;
+                    unitRow = 0;
                     MessageBox.Show("Check you printer setting and try again.   ", "Printing Error!  ",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -56,7 +56,7 @@ namespace IFTA_Three_Point_O
         /// </summary>
         public DataTable dtt = new DataTable();
         public int ct = 0;
-        int i1 = 0;
+        int unitRow = 0;
         /// <summary>
         /// Call this once per instance. Adding the same column names a second time throws.
         /// </summary>
@@ -70,15 +70,15 @@ namespace IFTA_Three_Point_O
         }
 
         /// <summary>
-        /// These three fields keep their values between PrintPage calls. i is the next dtb row, iii
-        /// is where the current unit's block ends, and i1 is the current dtt row. They carry the
-        /// position from one page to the next.
+        /// These three fields keep their values between PrintPage calls. i is the next dtb row,
+        /// blockEnd is where the current unit's block ends, and unitRow is the current dtt row. They
+        /// carry the position from one page to the next.
         /// </summary>
         int i = 0;
         /// <summary>
         /// Each unit takes a block of 63 dtb rows. Page n reads from rows 63*(n-1) up to 63*n.
         /// </summary>
-        int iii = 63;
+        int blockEnd = 63;
         int hgt = 14;
 
         protected void ThePrintDocument_PrintPage(object sender, PrintPageEventArgs e)
@@ -107,9 +107,9 @@ namespace IFTA_Three_Point_O
            e.Graphics.DrawString(Headr[2].ToString(), fRepors, Brushes.Black, new RectangleF(330f, 40, (Headr[2].ToString().Length) * 8.5f, hgt), sfl);
            e.Graphics.DrawString(Headr[3].ToString(), fRepors, Brushes.Black, new RectangleF(600f, 40, (Headr[3].ToString().Length) * 8.5f, hgt), sfl);
            e.Graphics.DrawString(Headr[4].ToString(), fRepors, Brushes.Black, new RectangleF(10f, 54, (Headr[4].ToString().Length) * 8.5f, hgt), sfl);
-           // The unit and average for this page come from dtt row i1, not from Headr.
-           e.Graphics.DrawString(dtt.Rows[i1][0].ToString(), fRepors, Brushes.Black, new RectangleF(370f, 54, (dtt.Rows[i1][0].ToString().Length) * 8.5f, hgt), sfl);
-           e.Graphics.DrawString(dtt.Rows[i1][1].ToString(), fRepors, Brushes.Black, new RectangleF(600f, 54, (dtt.Rows[i1][1].ToString().Length) * 8.5f, hgt), sfl);
+           // The unit and average for this page come from dtt row unitRow, not from Headr.
+           e.Graphics.DrawString(dtt.Rows[unitRow][0].ToString(), fRepors, Brushes.Black, new RectangleF(370f, 54, (dtt.Rows[unitRow][0].ToString().Length) * 8.5f, hgt), sfl);
+           e.Graphics.DrawString(dtt.Rows[unitRow][1].ToString(), fRepors, Brushes.Black, new RectangleF(600f, 54, (dtt.Rows[unitRow][1].ToString().Length) * 8.5f, hgt), sfl);
 
            e.Graphics.DrawString("State", fRepors, Brushes.Black, new RectangleF(15f, 80, 50, hgt), sfl);
            e.Graphics.DrawString("Total", fRepors, Brushes.Black, new RectangleF(80f, 80, 50, hgt), sfl);
@@ -136,7 +136,7 @@ namespace IFTA_Three_Point_O
            
            int Scv = 120;
             int rowc = 0;
-            while (i < iii)
+            while (i < blockEnd)
             {
                 // Only rowc 61 can trigger this, because the loop leaves at 61. So 61 rows are
                 // printed per page, and i jumps from 61 to 63, the start of the next unit's block.
@@ -178,17 +178,17 @@ namespace IFTA_Three_Point_O
             e.Graphics.DrawString("Total", ftfs, Brushes.Black, new RectangleF(10, Scv, 800, hgt), sfl);
             // The page totals are Miles, Gallons and Total from the same dtt row as the page
             // heading.
-            e.Graphics.DrawString(dtt.Rows[i1][2].ToString(), ftfs, Brushes.Black, new RectangleF(45, Scv, 80, hgt), sfr);
-           e.Graphics.DrawString(dtt.Rows[i1][3].ToString(), ftfs, Brushes.Black, new RectangleF(340, Scv, 80, hgt), sfr);
-           e.Graphics.DrawString(dtt.Rows[i1][4].ToString(), ftfs, Brushes.Black, new RectangleF(705, Scv, 80, hgt), sfr);
-            // i1 is advanced here, after the totals are drawn, so the next page reads the next
+            e.Graphics.DrawString(dtt.Rows[unitRow][2].ToString(), ftfs, Brushes.Black, new RectangleF(45, Scv, 80, hgt), sfr);
+           e.Graphics.DrawString(dtt.Rows[unitRow][3].ToString(), ftfs, Brushes.Black, new RectangleF(340, Scv, 80, hgt), sfr);
+           e.Graphics.DrawString(dtt.Rows[unitRow][4].ToString(), ftfs, Brushes.Black, new RectangleF(705, Scv, 80, hgt), sfr);
+            // unitRow is advanced here, after the totals are drawn, so the next page reads the next
             // unit.
-            i1 = i1 + 1;
-            if (i1 < ct)
+            unitRow = unitRow + 1;
+            if (unitRow < ct)
             {
                 // Moving the end of the block forward by 63 means the next page reads the next
                 // unit's block. i is already at that block's start because of the jump above.
-                iii = iii + 63;
+                blockEnd = blockEnd + 63;
                 e.HasMorePages = true;
             }
             else
@@ -198,8 +198,8 @@ namespace IFTA_Three_Point_O
                 // Resetting the state here lets the same instance print the report again from the
                 // first unit.
                 i = 0;
-                iii = 63;
-                i1 = 0;
+                blockEnd = 63;
+                unitRow = 0;
             }
             fRepors.Dispose();
             ftfs.Dispose();

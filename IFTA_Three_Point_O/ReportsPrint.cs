@@ -358,13 +358,13 @@ namespace IFTA_Three_Point_O
                 {
                     Application.DoEvents();
 
-                    string rornot;
+                    string unitId;
 
                     // If a listed number is not found, Find returns -1.
                     int findrow = (gu.UnitTableU.DefaultView.Find(RPListTwo.Items[i].ToString()));
-                    rornot = gu.UnitTableU.DefaultView[findrow]["ID"].ToString();
+                    unitId = gu.UnitTableU.DefaultView[findrow]["ID"].ToString();
 
-                    GenRep.proCall(rornot, qchan(RPQcombo.Text) + "Q" + RPYcombo.Text, BasSett.Default.CurrenCyT,RPListTwo.Items.Count);
+                    GenRep.proCall(unitId, qchan(RPQcombo.Text) + "Q" + RPYcombo.Text, BasSett.Default.CurrenCyT,RPListTwo.Items.Count);
                     lin();
                     Thread.Sleep(1);
                 }
