@@ -29,6 +29,10 @@ namespace IFTA_Three_Point_O
             printDialog1.Document = documentToPrint;
             if (printDialog1.ShowDialog() == DialogResult.OK)
             {
+                // Each print starts from the first unit, even after one that failed part way.
+                i = 0;
+                blockEnd = 63;
+                unitRow = 0;
                 try
                 {
                     // Print runs ThePrintDocument_PrintPage once per page. Any exception it
@@ -38,11 +42,6 @@ namespace IFTA_Three_Point_O
                 }
                 catch (Exception)
                 {
-                    // A page that failed leaves the paging state part way; the next print starts
-                    // from the first unit again.
-                    i = 0;
-                    blockEnd = 63;
-                    unitRow = 0;
                     MessageBox.Show("Check you printer setting and try again.   ", "Printing Error!  ",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
